@@ -831,4 +831,16 @@ namespace GlobalSearch.CrmSdk {
             }
         }
     }
+    
+    [DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [DataContractAttribute(Name="ManagedPropertyMetadata", Namespace="http://schemas.microsoft.com/xrm/2011/Metadata")]
+    public class ManagedPropertyMetadata : MetadataBase {
+    }
+    
+    [DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [DataContractAttribute(Name="SecurityPrivilegeMetadata", Namespace="http://schemas.microsoft.com/xrm/2011/Metadata")]
+    public class SecurityPrivilegeMetadata : object {
+    }
 }

@@ -840,4 +840,16 @@ namespace GlobalSearch.CrmSdk {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RolePrivilegeAuditDetail", Namespace="http://schemas.microsoft.com/crm/2011/Contracts")]
+    public class RolePrivilegeAuditDetail : AuditDetail {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UserAccessAuditDetail", Namespace="http://schemas.microsoft.com/crm/2011/Contracts")]
+    public class UserAccessAuditDetail : AuditDetail {
+    }
 }
