@@ -3,7 +3,7 @@ using System.Windows;
 
 namespace GlobalSearch
 {
-    public partial class App : Application
+    public class App : Application
     {
         public App()
         {
