@@ -66,7 +66,10 @@ namespace GlobalSearch
                     Money moMoney = new Money();
                     string strString = txtSearch.Text.Trim();
                     string pattern = "[0-9]";
-                    if (!Regex.IsMatch(strString, pattern))
+                    int iNumber;
+                    decimal dNumber;
+                    bool bDecimal = decimal.TryParse(strString, out dNumber);
+                    if (!Regex.IsMatch(strString, pattern) || !int.TryParse(strString, out iNumber))
                     {
                         int iIndex = -1;
                         int iPos = 0;
@@ -88,21 +91,21 @@ namespace GlobalSearch
                             lsitSearch.RemoveRange(iIndex, iPos);
                         }
                         iIndex = listTypes.IndexOf("Decimal");
-                        if (iIndex > -1)
+                        if ((iIndex > -1) && !bDecimal)
                         {
                             iPos = listTypes.LastIndexOf("Decimal") - iIndex + 1;
                             listTypes.RemoveRange(iIndex, iPos);
                             lsitSearch.RemoveRange(iIndex, iPos);
                         }
                         iIndex = listTypes.IndexOf("Double");
-                        if (iIndex > -1)
+                        if ((iIndex > -1) && !bDecimal)
                         {
                             iPos = listTypes.LastIndexOf("Double") - iIndex + 1;
                             listTypes.RemoveRange(iIndex, iPos);
                             lsitSearch.RemoveRange(iIndex, iPos);
                         }
                         iIndex = listTypes.IndexOf("Money");
-                        if (iIndex > -1)
+                        if ((iIndex > -1) && !bDecimal)
                         {
                             iPos = listTypes.LastIndexOf("Money") - iIndex + 1;
                             listTypes.RemoveRange(iIndex, iPos);
@@ -289,7 +292,10 @@ namespace GlobalSearch
                     else
                     {
                         bFlag = false;
-                        bRelease = false;
+                    }
+                    while ((iRecord < iTotalRecords) && ((strEntity[iRecord] == null) || (arrSearch[iRecord] == null) || (arrDisplay[iRecord] == null) || (arrStatus[iRecord] == null)))
+                    {
+                        iRecord++;
                     }
                     if (iRecord < iTotalRecords)
                     {
@@ -304,6 +310,7 @@ namespace GlobalSearch
                     }
                     else if (iRecord == iTotalRecords)
                     {
+                        bRelease = false;
                         if (itemList.Count > 0)
                         {
                             PopulateGrid();
@@ -355,10 +362,11 @@ namespace GlobalSearch
                                     }
                                     else if (results.Entities[i].Attributes[j].Value.GetType() == typeof(OptionSetValue))
                                     {
-                                        for (int k = 0; k < arrOptions[index][idx].Length; k++)
+                                        strTemp = ((OptionSetValue)results.Entities[i].Attributes[j].Value).Value.ToString();
+                                        for (int k = 0; (arrOptions[index][idx] != null) && (k < arrOptions[index][idx].Length); k++)
                                         {
                                             string code = ((OptionSetValue)results.Entities[i].Attributes[j].Value).Value.ToString();
-                                            if (arrOptions[index][idx][k].Split('^')[1].Contains(code))
+                                            if (arrOptions[index][idx][k].Split('^')[1] == code)
                                             {
                                                 strTemp = arrOptions[index][idx][k].Split('^')[0].ToString();
                                                 break;
@@ -475,9 +483,12 @@ namespace GlobalSearch
 
         void PopulateGrid_OnEnterClick()
         {
-            itemList.Clear();
-            dtGrid.ItemsSource = null;
-            dtGrid.Visibility = System.Windows.Visibility.Collapsed;
+            if (!bRelease)
+            {
+                itemList.Clear();
+                dtGrid.ItemsSource = null;
+                dtGrid.Visibility = System.Windows.Visibility.Collapsed;
+            }
             string strSearchString = txtSearch.Text.Trim();
             if (string.IsNullOrEmpty(strSearchString))
             {
