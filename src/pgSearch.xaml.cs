@@ -22,7 +22,7 @@ namespace GlobalSearch
         }
 
 
-        private bool bFlag;
+        private bool bConfig;
         private bool bRelease;
         private int iTotalRecords;
         private int iRecord;
@@ -64,55 +64,55 @@ namespace GlobalSearch
                 else
                 {
                     Money moMoney = new Money();
-                    string strString = txtSearch.Text.Trim();
+                    string strSearchString = txtSearch.Text.Trim();
                     string pattern = "[0-9]";
                     int iNumber;
                     decimal dNumber;
-                    bool bDecimal = decimal.TryParse(strString, out dNumber);
-                    if (!Regex.IsMatch(strString, pattern) || !int.TryParse(strString, out iNumber))
+                    bool bDecimal = decimal.TryParse(strSearchString, out dNumber);
+                    if (!Regex.IsMatch(strSearchString, pattern) || !int.TryParse(strSearchString, out iNumber))
                     {
                         int iIndex = -1;
                         int iPos = 0;
                         Array.Sort(sTypes, sSearch, 0, sTypes.Length);
                         List<string> listTypes = new List<string>(sTypes);
-                        List<string> lsitSearch = new List<string>(sSearch);
+                        List<string> listSearch = new List<string>(sSearch);
                         iIndex = listTypes.IndexOf("Int32");
                         if (iIndex > -1)
                         {
                             iPos = listTypes.LastIndexOf("Int32") - iIndex + 1;
                             listTypes.RemoveRange(iIndex, iPos);
-                            lsitSearch.RemoveRange(iIndex, iPos);
+                            listSearch.RemoveRange(iIndex, iPos);
                         }
                         iIndex = listTypes.IndexOf("Integer");
                         if (iIndex > -1)
                         {
                             iPos = listTypes.LastIndexOf("Integer") - iIndex + 1;
                             listTypes.RemoveRange(iIndex, iPos);
-                            lsitSearch.RemoveRange(iIndex, iPos);
+                            listSearch.RemoveRange(iIndex, iPos);
                         }
                         iIndex = listTypes.IndexOf("Decimal");
                         if ((iIndex > -1) && !bDecimal)
                         {
                             iPos = listTypes.LastIndexOf("Decimal") - iIndex + 1;
                             listTypes.RemoveRange(iIndex, iPos);
-                            lsitSearch.RemoveRange(iIndex, iPos);
+                            listSearch.RemoveRange(iIndex, iPos);
                         }
                         iIndex = listTypes.IndexOf("Double");
                         if ((iIndex > -1) && !bDecimal)
                         {
                             iPos = listTypes.LastIndexOf("Double") - iIndex + 1;
                             listTypes.RemoveRange(iIndex, iPos);
-                            lsitSearch.RemoveRange(iIndex, iPos);
+                            listSearch.RemoveRange(iIndex, iPos);
                         }
                         iIndex = listTypes.IndexOf("Money");
                         if ((iIndex > -1) && !bDecimal)
                         {
                             iPos = listTypes.LastIndexOf("Money") - iIndex + 1;
                             listTypes.RemoveRange(iIndex, iPos);
-                            lsitSearch.RemoveRange(iIndex, iPos);
+                            listSearch.RemoveRange(iIndex, iPos);
                         }
                         sTypes = listTypes.ToArray();
-                        sSearch = lsitSearch.ToArray();
+                        sSearch = listSearch.ToArray();
                     }
                     ConditionExpression ceCondition = new ConditionExpression();
                     ConditionExpression[] arrCondition = new ConditionExpression[sSearch.Length];
@@ -127,23 +127,23 @@ namespace GlobalSearch
                         if (sTypes[iLoop] == "String")
                         {
                             arrCondition[iLoop].Operator = ConditionOperator.Like;
-                            arrCondition[iLoop].Values = new ObservableCollection<object>(new string[] { "%" + strString + "%" });
+                            arrCondition[iLoop].Values = new ObservableCollection<object>(new string[] { "%" + strSearchString + "%" });
                         }
                         else if (sTypes[iLoop] == "Money")
                         {
-                            moMoney = new Money() { Value = decimal.Parse(strString) };
+                            moMoney = new Money() { Value = decimal.Parse(strSearchString) };
                             arrCondition[iLoop].Operator = ConditionOperator.Equal;
                             arrCondition[iLoop].Values = new ObservableCollection<object>(new object[] { moMoney.Value });
                         }
                         else if (sTypes[iLoop] == "Int32" || sTypes[iLoop] == "Integer")
                         {
                             arrCondition[iLoop].Operator = ConditionOperator.Equal;
-                            arrCondition[iLoop].Values = new ObservableCollection<object>(new object[] { Convert.ToInt32(strString)});
+                            arrCondition[iLoop].Values = new ObservableCollection<object>(new object[] { Convert.ToInt32(strSearchString)});
                         }
                         else if (sTypes[iLoop] == "Decimal" || sTypes[iLoop] == "Double")
                         {
                             arrCondition[iLoop].Operator = ConditionOperator.Equal;
-                            arrCondition[iLoop].Values = new ObservableCollection<object>(new object[] { Convert.ToDouble(strString) });
+                            arrCondition[iLoop].Values = new ObservableCollection<object>(new object[] { Convert.ToDouble(strSearchString) });
                         }
 
                     }
@@ -204,7 +204,7 @@ namespace GlobalSearch
 
                     if (resultEntityAttributeList.Entities.Count > 0)
                     {
-                        if (bFlag)
+                        if (bConfig)
                         {
                             iTotalRecords = resultEntityAttributeList.Entities.Count;
                             strEntity = new string[iTotalRecords];
@@ -282,7 +282,7 @@ namespace GlobalSearch
                                 }
                             }
                             iRecord = 0;
-                            bFlag = false;
+                            bConfig = false;
                         }
                         else
                         {
@@ -291,7 +291,7 @@ namespace GlobalSearch
                     }
                     else
                     {
-                        bFlag = false;
+                        bConfig = false;
                     }
                     while ((iRecord < iTotalRecords) && ((strEntity[iRecord] == null) || (arrSearch[iRecord] == null) || (arrDisplay[iRecord] == null) || (arrStatus[iRecord] == null)))
                     {
@@ -422,9 +422,9 @@ namespace GlobalSearch
             try
             {
                 ObservableCollection<clsGlobalSearch> obsc = new ObservableCollection<clsGlobalSearch>();
-                foreach (clsGlobalSearch tempList in itemList)
+                foreach (clsGlobalSearch tempItem in itemList)
                 {
-                    obsc.Add(tempList);
+                    obsc.Add(tempItem);
                 }
 
                 PagedCollectionView pcv = new PagedCollectionView(obsc);
@@ -497,7 +497,7 @@ namespace GlobalSearch
             }
             if(!bRelease && !string.IsNullOrEmpty(strSearchString))
             {
-                bFlag = true;
+                bConfig = true;
                 bRelease = true;
                 PopulateEntityList("new_globalsearchconfig", new string[] { }, new string[] { }, new string[] { }, new object[] { });
             }
