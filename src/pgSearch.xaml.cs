@@ -63,7 +63,6 @@ namespace GlobalSearch
                 }
                 else
                 {
-                    Money moMoney = new Money();
                     string strSearchString = txtSearch.Text.Trim();
                     string pattern = "[0-9]";
                     int iNumber;
@@ -116,7 +115,6 @@ namespace GlobalSearch
                     }
                     ConditionExpression ceCondition = new ConditionExpression();
                     ConditionExpression[] arrCondition = new ConditionExpression[sSearch.Length];
-                    ceCondition = new ConditionExpression();
                     ceCondition.AttributeName = "statecode";
                     ceCondition.Operator = ConditionOperator.Equal;
                     ceCondition.Values = new ObservableCollection<object>(oStatus);
@@ -131,9 +129,8 @@ namespace GlobalSearch
                         }
                         else if (sTypes[iLoop] == "Money")
                         {
-                            moMoney = new Money() { Value = decimal.Parse(strSearchString) };
                             arrCondition[iLoop].Operator = ConditionOperator.Equal;
-                            arrCondition[iLoop].Values = new ObservableCollection<object>(new object[] { moMoney.Value });
+                            arrCondition[iLoop].Values = new ObservableCollection<object>(new object[] { decimal.Parse(strSearchString) });
                         }
                         else if (sTypes[iLoop] == "Int32" || sTypes[iLoop] == "Integer")
                         {
@@ -154,7 +151,6 @@ namespace GlobalSearch
                     arrFilter[1].FilterOperator = LogicalOperator.Or;
                     arrFilter[1].Conditions = new ObservableCollection<ConditionExpression>(arrCondition);
                 }
-                qeQueryExpression = new QueryExpression();
                 qeQueryExpression.EntityName = sEnt;
                 if (sEnt == "new_globalsearchconfig")
                 {
@@ -219,7 +215,7 @@ namespace GlobalSearch
                             {
                                 for (int j = 0; j < resultEntityAttributeList.Entities[i].Attributes.Count; j++)
                                 {
-                                    if (resultEntityAttributeList.Entities[i].Attributes[j].Key.ToString() == "new_setting")
+                                    if (resultEntityAttributeList.Entities[i].Attributes[j].Key == "new_setting")
                                     {
                                         string strSetting = resultEntityAttributeList.Entities[i].Attributes[j].Value.ToString();
                                         string[] sett = strSetting.Split('|');
@@ -260,7 +256,6 @@ namespace GlobalSearch
                                                     arrDisplayName[i][k] = strDisplay[k].Split('~')[1];
                                                     if (strDisplay[k].Split('~').Length > 2)
                                                     {
-                                                        arrOptions[i][k] = new string[strDisplay[k].Split('~')[2].Split(':').Length];
                                                         arrOptions[i][k] = strDisplay[k].Split('~')[2].Split(':');
                                                     }
                                                 }
@@ -339,7 +334,7 @@ namespace GlobalSearch
         {
             try
             {
-                clsGlobalSearch itemTemp = new clsGlobalSearch();
+                clsGlobalSearch itemTemp;
                 bool bName = false;
                 string strTemp = "";
                 for (int i = 0; i < results.Entities.Count; i++)
@@ -352,7 +347,7 @@ namespace GlobalSearch
                             int index = Array.IndexOf(strEntity, results.EntityName);
                             if ((index > -1) && (index < strEntity.Length))
                             {
-                                int idx = Array.IndexOf(arrDisplay[index], results.Entities[i].Attributes[j].Key.ToString());
+                                int idx = Array.IndexOf(arrDisplay[index], results.Entities[i].Attributes[j].Key);
                                 if ((idx > -1) && (idx < arrDisplay[index].Length))
                                 {
                                     string dispName = arrDisplayName[index][idx];
@@ -368,7 +363,7 @@ namespace GlobalSearch
                                             string code = ((OptionSetValue)results.Entities[i].Attributes[j].Value).Value.ToString();
                                             if (arrOptions[index][idx][k].Split('^')[1] == code)
                                             {
-                                                strTemp = arrOptions[index][idx][k].Split('^')[0].ToString();
+                                                strTemp = arrOptions[index][idx][k].Split('^')[0];
                                                 break;
                                             }
                                         }
