@@ -10,7 +10,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using GlobalSearch.CrmSdk;
 using System.Windows.Data;
-using System.Text.RegularExpressions;
 using System.Windows.Navigation;
 
 namespace GlobalSearch
@@ -64,11 +63,10 @@ namespace GlobalSearch
                 else
                 {
                     string strSearchString = txtSearch.Text.Trim();
-                    string pattern = "[0-9]";
                     int iNumber;
                     decimal dNumber;
                     bool bDecimal = decimal.TryParse(strSearchString, out dNumber);
-                    if (!Regex.IsMatch(strSearchString, pattern) || !int.TryParse(strSearchString, out iNumber))
+                    if (!int.TryParse(strSearchString, out iNumber))
                     {
                         int iIndex = -1;
                         int iPos = 0;
@@ -357,10 +355,10 @@ namespace GlobalSearch
                                     }
                                     else if (results.Entities[i].Attributes[j].Value.GetType() == typeof(OptionSetValue))
                                     {
-                                        strTemp = ((OptionSetValue)results.Entities[i].Attributes[j].Value).Value.ToString();
+                                        string code = ((OptionSetValue)results.Entities[i].Attributes[j].Value).Value.ToString();
+                                        strTemp = code;
                                         for (int k = 0; (arrOptions[index][idx] != null) && (k < arrOptions[index][idx].Length); k++)
                                         {
-                                            string code = ((OptionSetValue)results.Entities[i].Attributes[j].Value).Value.ToString();
                                             if (arrOptions[index][idx][k].Split('^')[1] == code)
                                             {
                                                 strTemp = arrOptions[index][idx][k].Split('^')[0];
