@@ -292,14 +292,8 @@ namespace GlobalSearch
                     }
                     if (iRecord < iTotalRecords)
                     {
-                        if ((strEntity != null) && (arrSearch != null) && (arrDisplay != null) && (arrStatus != null))
-                        {
-                            if ((strEntity[iRecord] != null) && (arrSearch[iRecord] != null) && (arrDisplay[iRecord] != null) && (arrStatus[iRecord] != null))
-                            {
-                                PopulateEntityList(strEntity[iRecord], arrSearch[iRecord], arrTypes[iRecord], arrDisplay[iRecord], arrStatus[iRecord]);
-                                iRecord++;
-                            }
-                        }
+                        PopulateEntityList(strEntity[iRecord], arrSearch[iRecord], arrTypes[iRecord], arrDisplay[iRecord], arrStatus[iRecord]);
+                        iRecord++;
                     }
                     else if (iRecord == iTotalRecords)
                     {
